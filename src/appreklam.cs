@@ -29,7 +29,7 @@ public class appreklam : MonoBehaviour
 		// when 40 seconds have passed, let's show the interstitial
 		AdmobVNTIS_Interstitial._showInterstitialImmediately();
 		
-         print(("testt"));
+         print("testt");
 	} //-- END OF waitThreeSecond() --//
 	
 	void callThisMethodWhenAdOpened()
